@@ -11,7 +11,7 @@ namespace ZwRibbonControlRes.Properties {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class ZwRibbonControlRes {
+    internal partial class ZwRibbonControlRes {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
