@@ -22,10 +22,12 @@ namespace ZwRibbonControlRes.Tests {
         }
 
         [Fact]
-        public void CultureWithoutATableFallsBackToTheNeutralOne() {
+        public void CultureIsUsedAndFallsBackToTheNeutralTable() {
             Res.Culture = new CultureInfo("zh-CN");
             try {
+                Assert.Equal("ID_RB2290 zh-CN", Res.ID_RB2290);
                 Assert.Equal("ID_RB2289", Res.ID_RB2289);
+                Assert.Equal(32, Res.Concept.Width);
             } finally {
                 Res.Culture = null;
             }
